@@ -1,14 +1,18 @@
 using System.Reflection;
 using HarmonyLib;
 using BepInEx;
+using BepInEx.Logging;
 using UnityEngine;
 using System.IO;
 using OtherLoader;
 
 namespace velvero.TheManWhoSoldTheWorld;
 
+[BepInPlugin("velvero.TheManWhoSoldTheWorld", "TheManWhoSoldTheWorld", "1.0.0")]
 public partial class TheManWhoSoldTheWorldPlugin : BaseUnityPlugin
 {
+    internal new static ManualLogSource Logger;
+
     public TheManWhoSoldTheWorldPlugin()
     {
     }
